@@ -10,26 +10,16 @@ using System.Workflow.ComponentModel;
 
 namespace System.Workflow.Runtime
 {
-    public class WorkflowEventArgs : EventArgs
+    public class WorkflowCompletedEventArgs : EventArgs
     {
-        internal WorkflowEventArgs(WorkflowInstance instance)
-        {
-            WorkflowInstance = instance;
-        }
-
-        public WorkflowInstance WorkflowInstance { get; private set; }
-    }
-
-    public class WorkflowCompletedEventArgs : WorkflowEventArgs
-    {
-        internal WorkflowCompletedEventArgs(WorkflowInstance instance) : base(instance)
+        internal WorkflowCompletedEventArgs()
         {
         }
     }
 
-    public class WorkflowTerminatedEventArgs : WorkflowEventArgs
+    public class WorkflowTerminatedEventArgs : EventArgs
     {
-        internal WorkflowTerminatedEventArgs(WorkflowInstance instance) : base(instance)
+        internal WorkflowTerminatedEventArgs()
         {
         }
     }
@@ -77,9 +67,9 @@ namespace System.Workflow.Runtime
         {
             instances.Remove(instance.InstanceId);
             if (terminated && WorkflowTerminated != null)
-                WorkflowTerminated(this, new WorkflowTerminatedEventArgs(instance));
+                WorkflowTerminated(this, new WorkflowTerminatedEventArgs());
             else if (!terminated && WorkflowCompleted != null)
-                WorkflowCompleted(this, new WorkflowCompletedEventArgs(instance));
+                WorkflowCompleted(this, new WorkflowCompletedEventArgs());
         }
     }
 
