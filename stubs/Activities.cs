@@ -1,7 +1,6 @@
 // Stand-in for Windows Workflow Foundation 3 (System.Workflow.Activities), which ships only with
 // the .NET Framework on Windows: the members that the MIBERA workflows and their host call, nothing more.
 using System;
-using System.Collections.Generic;
 using System.Reflection;
 using System.Workflow.ComponentModel;
 using System.Workflow.Runtime;
@@ -69,24 +68,10 @@ namespace System.Workflow.Activities
     // Delivers the events of its services' [ExternalDataExchange] interfaces to the waiting workflow instances.
     public class ExternalDataExchangeService
     {
-        private readonly List<object> services = new List<object>();
         private WorkflowRuntime runtime;
 
+        // As in WF3, the exchange is added to the runtime before its services are added to it.
         public void AddService(object service)
-        {
-            services.Add(service);
-            if (runtime != null)
-                Hook(service);
-        }
-
-        internal void Attach(WorkflowRuntime workflowRuntime)
-        {
-            runtime = workflowRuntime;
-            foreach (object service in services)
-                Hook(service);
-        }
-
-        private void Hook(object service)
         {
             foreach (Type contract in service.GetType().GetInterfaces())
             {
@@ -98,6 +83,11 @@ namespace System.Workflow.Activities
                     raised.AddEventHandler(service, Delegate.CreateDelegate(raised.EventHandlerType, deliver.Target, deliver.Method));
                 }
             }
+        }
+
+        internal void Attach(WorkflowRuntime workflowRuntime)
+        {
+            runtime = workflowRuntime;
         }
     }
 }
