@@ -84,12 +84,21 @@ namespace MIBERA.Workflow.Tests
         }
 
         [Fact]
-        public void Part001SendsToTwoEmployeesThenTerminates()
+        public void Part001RoutesThroughFiveApprovalsThenTerminates()
         {
             Submit(typeof(Part001::MIBERA.MyWorkflow), "wfAutoCompleteControl13119Text", "Acme");
-
             Assert.Equal("Acme", document.Fields["wfAutoCompleteControl13119Text"]);
             Assert.Equal(new[] { "Sent to YOUSEF K R SALEM (YSALEM)", "Sent to Maya Hani Adel Al-Tamimi (MTAMIMI)" }, document.History);
+
+            foreach (string user in new[] { "YSALEM", "TFARES", "SHADDAD", "OJABER", "RANIAQASEM" })
+            {
+                Assert.Empty(ends);
+                documentService.ApproveDocument(instanceId, user);
+            }
+
+            Assert.Equal("RANIAQASEM: Approve", document.History[document.History.Count - 5]);
+            Assert.Equal(new[] { "Sent to YOUSEF K R SALEM (YSALEM)", "Sent to Omar Fadi Jaber (OJABER)", "Sent to TAREK NABIL FARES (TFARES)", "Sent to Samir Karim Haddad (SHADDAD)" },
+                document.History.Skip(document.History.Count - 4));
             Assert.Equal(new[] { "terminated" }, ends);
             Assert.Throws<EventDeliveryFailedException>(() => documentService.ApproveDocument(instanceId, "YSALEM"));
         }

@@ -459,8 +459,8 @@ private void InitializeComponent()
 	this.Activities.Add(this.importPageActivity1);
 	this.Activities.Add(this.employeeActivity1);
 	this.Activities.Add(this.employeeActivity9);
-	this.Activities.Add(this.terminateActivity6);
 	this.Activities.Add(this.listenActivity1);
+	this.Activities.Add(this.terminateActivity6);
 	this.Category = MIBERA.Workflow.DocumentBase.Category.General;
 	this.Name = "MyWorkflow";
 	this.CanModifyActivities = false;
